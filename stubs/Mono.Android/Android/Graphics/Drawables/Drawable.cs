@@ -1,0 +1,9 @@
+// Stand-in for the Android framework: android.graphics.drawable.Drawable, an image loaded from the app's resources.
+namespace Android.Graphics.Drawables;
+
+public class Drawable : Java.Lang.Object
+{
+	internal Drawable(string file) { File = file; }
+
+	internal string File { get; }
+}

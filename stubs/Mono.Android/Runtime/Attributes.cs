@@ -1,0 +1,23 @@
+// Stand-in for the Xamarin.Android runtime: the attributes, enums and interfaces the bindings use.
+using System;
+
+namespace Android.Runtime;
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor
+	| AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum | AttributeTargets.Struct, AllowMultiple = false)]
+public sealed class RegisterAttribute : Attribute
+{
+	public RegisterAttribute(string name) { Name = name; }
+	public RegisterAttribute(string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+	public string Name { get; }
+	public string? Signature { get; }
+	public string? Connector { get; }
+	public bool DoNotGenerateAcw { get; set; }
+}
+
+public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+
+public interface IJavaObject : IDisposable
+{
+	IntPtr Handle { get; }
+}
