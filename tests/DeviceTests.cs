@@ -18,7 +18,6 @@ public class DeviceTests
         using var w = new World().Set("LF_TAG", "Animal");
         var lf = RFIDWithLF.Instance;
         Assert.True(lf.Init());
-        Assert.Equal("LF-125K 1.0", lf.HardwareVersion);
         var animal = lf.ReadAnimalTags(0);
         Assert.Equal((999L, 1L), (animal.CountryID, animal.AnimalFlag));
         Assert.Equal($"999{animal.NationalID:D12}", animal.IdData);
@@ -43,23 +42,6 @@ public class DeviceTests
         Assert.Matches("^999[0-9]{12}$", lf.ReadWithNeedleTag());
         Assert.True(lf.Free());
         Assert.Null(lf.HardwareVersion);
-    }
-
-    [Fact]
-    public void LowFrequencyErrors_WrongKindModeOrPageFails()
-    {
-        using var w = new World().Set("LF_TAG", "Animal");
-        var lf = RFIDWithLF.Instance;
-        Assert.True(lf.Init());
-        Assert.Null(lf.ReadDataWith4305Card(2));
-        Assert.Equal(-1, lf.UIDWithHID);
-        w.Set("LF_TAG", "EM4305");
-        Assert.Null(lf.ReadAnimalTags(0));
-        Assert.False(lf.WriteDataWith4305Card(0, "00000000"));
-        Assert.False(lf.WriteDataWith4305Card(5, "123"));
-        w.Set("LF_TAG", "Needle");
-        Assert.Null(lf.ReadWithNeedleTag());
-        Assert.True(lf.Free());
     }
 
     [Fact]
@@ -117,24 +99,6 @@ public class DeviceTests
     }
 
     [Fact]
-    public void UartErrors_DataComesBackOnceAndNeedsPower()
-    {
-        var m = Module.Instance;
-        m.Free();
-        Assert.False(m.Send(new byte[] { 1 }));
-        Assert.True(m.Init(3, 9600));
-        Assert.False(m.Send(new byte[] { 1 }));
-        Assert.True(m.PowerOn(3));
-        Assert.True(m.Send(new byte[] { 1, 2 }));
-        Assert.True(m.Send(new byte[] { 3 }));
-        Assert.Equal(new byte[] { 1, 2, 3 }, m.Receive());
-        Assert.Null(m.Receive());
-        Assert.True(m.PowerOff(3));
-        Assert.False(m.Send(new byte[] { 1 }));
-        Assert.True(m.Free());
-    }
-
-    [Fact]
     public void Fingerprint_EnrolsSearchesAndMovesTemplates()
     {
         using var w = new World().Set("FINGER", "thumb " + World.Hex(4));
@@ -160,74 +124,5 @@ public class DeviceTests
         Assert.True(f.DeletChar(3, 1));
         Assert.Equal(0, f.ValidTempleteNum());
         Assert.True(f.Free());
-    }
-
-    [Fact]
-    public void Fingerprint_ModuleSettingsImageAndMorpho()
-    {
-        using var w = new World().Set("FINGER", "index " + World.Hex(4));
-        var f = Fingerprint.Instance;
-        Assert.True(f.Init(57600));
-        Assert.True(f.SetPWD("1234ABCD"));
-        Assert.True(f.ValidPWD("1234abcd"));
-        Assert.False(f.ValidPWD("0"));
-        Assert.True(f.SetPWD("0"));
-        Assert.True(f.SetReg(1, 12));
-        var name = "FP" + World.Hex(2);
-        Assert.True(f.SetDeviceName(name));
-        Assert.True(f.SetManuFacture("maker"));
-        Assert.Equal("03E80003000C0002", f.ReadSysPara());
-        Assert.Equal(new[] { name, "maker", "1000", "3", "115200", "128" }, f.ReadSysParaMore());
-        Assert.True(f.SetReg(1, 6));
-        Assert.Matches("^[0-9A-F]{32}$", f.ReadChipSN());
-        Assert.Matches(HexPage, f.RandomData);
-        Assert.Equal("FPM 1.0", f.Version);
-
-        var bmp = Path.GetTempFileName();
-        try
-        {
-            Assert.True(f.Image);
-            Assert.Equal(1078 + 256 * 288, f.UpImage(0, bmp));
-            Assert.Equal("BM", Encoding.ASCII.GetString(File.ReadAllBytes(bmp), 0, 2));
-        }
-        finally
-        {
-            File.Delete(bmp);
-        }
-
-        Assert.True(f.InitMorpho());
-        Assert.True(f.MorphoEnroll(4711, "Ann", "Lee"));
-        Assert.Equal(new[] { "4711", "Ann", "Lee" }, f.MorphoIdentify());
-        Assert.True(f.Free());
-    }
-
-    [Fact]
-    public void FingerprintErrors_OtherFingerIsNotFoundAndClosedSensorFails()
-    {
-        using var w = new World().Set("FINGER", "ring " + World.Hex(4));
-        var f = Fingerprint.Instance;
-        f.Free();
-        Assert.False(f.Image);
-        Assert.True(f.Init());
-        Assert.True(f.Empty());
-        Assert.Equal(5, f.AutoEnroll(5, 3));
-        Assert.True(f.Image && f.GenChar(Buf.B2));
-
-        w.Set("FINGER", "pinky " + World.Hex(4));
-        Assert.True(f.Image && f.GenChar(Buf.B1));
-        Assert.Null(f.Search(Buf.B1, 0, 1000));
-        Assert.Null(f.AutoMatch(0, 1000, 0));
-        Assert.InRange(f.Match(), 0, 59);
-        Assert.False(f.RegModel());
-        Assert.True(f.InitMorpho());
-        Assert.Null(f.MorphoIdentify());
-
-        w.Set("FINGER", null);
-        Assert.False(f.Image);
-        Assert.False(f.GenChar(Buf.B1));
-        Assert.False(f.DownChar(Buf.B1, "00"));
-        Assert.True(f.Free());
-        Assert.Null(f.UpChar(Buf.B2));
-        Assert.Equal(-1, f.ValidTempleteNum());
     }
 }

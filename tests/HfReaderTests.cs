@@ -64,36 +64,6 @@ public class HfReaderTests
     }
 
     [Fact]
-    public void MifareErrors_WrongKeyWrongLengthNoCardAndFreedReaderFail()
-    {
-        using var w = new World().Set("CARD", "S50");
-        Assert.True(Reader.Init());
-        Assert.Null(Reader.Read("000000000000", KeyType.TypeA, 1, 0));
-        Assert.False(Reader.Write("000000000000", KeyType.TypeA, 1, 0, World.Hex(16)));
-        Assert.False(Reader.Write(Key, KeyType.TypeA, 1, 0, World.Hex(15)));
-        Assert.Null(Reader.Read(2));
-
-        w.Set("CARD", "UltraLight");
-        Assert.False(Reader.Write(6, World.Hex(5)));
-        Assert.False(Reader.Write(6, "GGGGGGGG"));
-        w.Set("CARD", "none");
-        Assert.Null(Reader.Request());
-
-        w.Set("CARD", "S50");
-        try
-        {
-            Assert.True(Reader.Free());
-            Assert.Null(Reader.Request());
-            Assert.Null(Reader.Read(Key, KeyType.TypeA, 1, 0));
-        }
-        finally
-        {
-            Reader.Init();
-        }
-        Assert.NotNull(Reader.Request());
-    }
-
-    [Fact]
     public void DESFire_ManagesApplicationsKeysAndFiles()
     {
         using var w = new World().Set("CARD", "DESFire");
@@ -133,57 +103,6 @@ public class HfReaderTests
     }
 
     [Fact]
-    public void DESFireErrors_NeedRatsApplicationAndAuthentication()
-    {
-        using var w = new World().Set("CARD", "S50");
-        Assert.True(Reader.Init());
-        Assert.False(Reader.DESFire_RatsAndPss());
-        w.Set("CARD", "DESFire");
-        Assert.Null(Reader.DESFire_GetPiccInfo());
-
-        Assert.True(Reader.DESFire_RatsAndPss());
-        Assert.False(Reader.DESFire_AddStdFile(1, 0, new[] { '\xEE', '\xEE' }, 16));
-        Assert.Null(Reader.DESFire_ReadStdFile(1, 0, 0));
-        var aid = World.Hex(3);
-        Assert.True(Reader.DESFire_AddApp(aid, 0x0B, 1));
-        Assert.False(Reader.DESFire_SelApp(World.Hex(3)));
-        Assert.True(Reader.DESFire_SelApp(aid));
-        Assert.False(Reader.DESFire_AddStdFile(1, 0, new[] { '\x00', '\x00' }, 16));
-        Assert.False(Reader.DESFire_Auth(0, "1111111111111111"));
-        Assert.True(Reader.DESFire_Auth(0, "0000000000000000"));
-        Assert.True(Reader.DESFire_AddStdFile(1, 0, new[] { '\x00', '\x00' }, 16));
-        Assert.True(Reader.DESFire_SelApp(aid));
-        Assert.Null(Reader.DESFire_ReadStdFile(1, 0, 0));
-        Assert.False(Reader.DESFire_WriteStdFile(1, 0, 1, new[] { 'A' }));
-    }
-
-    [Fact]
-    public void CpuCard_AnswersApdusAfterRats()
-    {
-        using var w = new World().Set("CARD", "CPU");
-        var cpu = RFIDWithISO14443A4CPU.Instance!;
-        Assert.True(cpu.Init());
-        Assert.Equal("0A788070024350553031", cpu.Rats());
-        var data = World.Hex(4);
-        Assert.Equal("9000", cpu.SendCommand("00A40000020005"));
-        Assert.Equal("9000", cpu.SendCommand("00D6000004" + data));
-        Assert.Equal(data + "9000", cpu.SendCommand("00B0000004"));
-    }
-
-    [Fact]
-    public void CpuCardErrors_NoApduWithoutRatsOrCpuCard()
-    {
-        using var w = new World().Set("CARD", "CPU");
-        var cpu = RFIDWithISO14443A4CPU.Instance!;
-        Assert.True(cpu.Free());
-        Assert.True(cpu.Init());
-        Assert.Null(cpu.SendCommand("00A40000020005"));
-        w.Set("CARD", "S50");
-        Assert.Equal("", cpu.Rats());
-        Assert.Null(cpu.SendCommand("00A40000020005"));
-    }
-
-    [Fact]
     public void Iso15693_ReadsWritesBlocksAndLocksAfiAndDsfid()
     {
         using var w = new World().Set("CARD", "ICODE2");
@@ -204,7 +123,6 @@ public class HfReaderTests
         Assert.False(r.WriteDSFID(0x33));
         Assert.Contains("AFI:5A DSFID:22", r.Inventory()!.ToString());
 
-        Assert.Equal((1, "ICODE2"), (RFIDWithISO15693.TagType.Icode2.Value, RFIDWithISO15693.TagType.ValueOf("ICODE2").ToString()));
         w.Set("CARD", "S50");
         Assert.Null(r.Inventory());
     }

@@ -17,7 +17,7 @@ public class StringUtilityTests
         Assert.Equal("0102", StringUtility.Chars2HexString(new[] { '\x01', '\x02', '\x03' }, 2));
         Assert.Equal(new byte[] { 1, 200 }, StringUtility.GetBytes(new[] { '\x01', '\xC8' }));
         Assert.Equal((256, 0x0102L), (StringUtility.BytesToInt(new byte[] { 0, 0, 1, 0 }), StringUtility.Chars2Long(new[] { '\x09', '\x01', '\x02' }, 1, 2)));
-        Assert.Equal(-1L, StringUtility.ReadUnsignedInt64(new byte[] { 255, 255, 255, 255, 255, 255, 255, 255 }).LongValue());
+        Assert.Equal("18446744073709551615", StringUtility.ReadUnsignedInt64(new byte[] { 255, 255, 255, 255, 255, 255, 255, 255 }).ToString());
         Assert.Equal((42, -1), (StringUtility.String2Int(" 42", 0), StringUtility.String2Int("4x", -1)));
         Assert.True(StringUtility.IsHexNumber("aF09") && StringUtility.IsNum("-1.5") && StringUtility.IsOctNumber("17") && StringUtility.IsEmpty(""));
         Assert.False(StringUtility.IsHexNumber("0G") || StringUtility.IsDecimal("1.5") || StringUtility.IsOctNumberRex("8") || StringUtility.IsEmpty("x"));

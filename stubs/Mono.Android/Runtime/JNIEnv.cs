@@ -10,23 +10,17 @@ namespace Android.Runtime;
 public struct JValue
 {
 	[FieldOffset(0)] long j;
-	[FieldOffset(0)] float f;
-	[FieldOffset(0)] double d;
 	[FieldOffset(0)] IntPtr l;
 
-	public JValue(bool value) { j = value ? 1 : 0; }
 	public JValue(sbyte value) { j = value; }
 	public JValue(char value) { j = value; }
-	public JValue(short value) { j = value; }
 	public JValue(int value) { j = value; }
 	public JValue(long value) { j = value; }
-	public JValue(float value) { f = value; }
-	public JValue(double value) { d = value; }
 	public JValue(IntPtr value) { l = value; }
 	public JValue(IJavaObject? value) { l = value == null ? IntPtr.Zero : value.Handle; }
 
 	internal object? ToJava(string desc) => desc[0] switch {
-		'Z' => j != 0, 'B' => (sbyte) j, 'C' => (char) j, 'S' => (short) j, 'I' => (int) j, 'J' => j, 'F' => f, 'D' => d,
+		'Z' => j != 0, 'B' => (sbyte) j, 'C' => (char) j, 'S' => (short) j, 'I' => (int) j, 'J' => j,
 		_ => Deref(l),
 	};
 }
@@ -69,7 +63,6 @@ public static class JNIEnv
 
 	// The Java object behind a handle is always of the bound class, so a nonvirtual call reaches the same Java code.
 	public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallBooleanMethod(jobject, jmethod, parms);
-	public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallByteMethod(jobject, jmethod, parms);
 	public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallIntMethod(jobject, jmethod, parms);
 	public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallLongMethod(jobject, jmethod, parms);
 	public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallObjectMethod(jobject, jmethod, parms);

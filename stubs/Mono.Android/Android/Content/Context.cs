@@ -19,11 +19,6 @@ public class Intent : Java.Lang.Object
 	public Intent(Context packageContext, Type type) { Component = type; }
 
 	internal Type Component { get; }
-	internal ActivityFlags Flags { get; private set; }
 
-	public Intent AddFlags(ActivityFlags flags)
-	{
-		Flags |= flags;
-		return this;
-	}
+	public Intent AddFlags(ActivityFlags flags) => this;
 }

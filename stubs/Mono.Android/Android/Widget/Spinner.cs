@@ -24,12 +24,7 @@ public abstract class AdapterView : ViewGroup
 
 	public class ItemSelectedEventArgs : EventArgs
 	{
-		public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-
-		public AdapterView Parent { get; }
-		public View View { get; }
-		public int Position { get; }
-		public long Id { get; }
+		public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) { }
 	}
 }
 

@@ -51,14 +51,12 @@ public class TabHost : FrameLayout
 
 		public string Tag { get; }
 		internal string? Label { get; private set; }
-		internal Drawable? Icon { get; private set; }
 		internal Intent? Content { get; private set; }
 		internal Activity? Activity { get; set; }
 
 		public TabSpec SetIndicator(string label, Drawable icon)
 		{
 			Label = label;
-			Icon = icon;
 			return this;
 		}
 

@@ -132,7 +132,7 @@ public static class JavaVM
 			"java/lang/Object" => typeof(object),
 			"java/util/List" => typeof(IList),
 			"java/math/BigInteger" => typeof(System.Numerics.BigInteger),
-			_ => DeviceApi()?.GetType(name.Replace('/', '.').Replace('$', '+')) ?? RegisteredType(name),
+			_ => DeviceApi()?.GetType(name.Replace('/', '.').Replace('$', '+')),
 		};
 		if (type == null)
 			throw new TypeLoadException($"Java class not found: {name}");
@@ -150,13 +150,6 @@ public static class JavaVM
 			return null;
 		}
 	}
-
-	// A class that only exists as a managed type (e.g. android/app/Activity in the framework stand-in).
-	static Type? RegisteredType(string name)
-		=> AppDomain.CurrentDomain.GetAssemblies()
-			.Where(a => a == typeof(JavaVM).Assembly || a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"))
-			.SelectMany(a => a.GetTypes())
-			.FirstOrDefault(t => t.GetCustomAttribute<RegisterAttribute>(false)?.Name == name);
 
 	internal static JClass ClassOf(object o)
 	{

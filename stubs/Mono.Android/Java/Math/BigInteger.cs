@@ -1,7 +1,6 @@
 // Stand-in for the Xamarin.Android runtime: java.math.BigInteger, whose Java object is a System.Numerics.BigInteger.
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Java.Math;
 
@@ -9,9 +8,4 @@ namespace Java.Math;
 public class BigInteger : Java.Lang.Object
 {
 	protected BigInteger(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-	System.Numerics.BigInteger Value => JavaVM.Deref<System.Numerics.BigInteger>(Handle);
-
-	// Java's longValue(): the low 64 bits.
-	public long LongValue() => unchecked((long) (ulong) (Value & ulong.MaxValue));
 }

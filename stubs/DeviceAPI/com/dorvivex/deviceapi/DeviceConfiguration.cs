@@ -3,6 +3,5 @@ namespace com.dorvivex.deviceapi
 {
     public class DeviceConfiguration
     {
-        public DeviceConfiguration() { }
     }
 }

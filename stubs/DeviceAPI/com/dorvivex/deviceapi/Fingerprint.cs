@@ -174,9 +174,9 @@ public class Fingerprint : Device
 
     public sealed class BufferEnum : HfEnum
     {
-        public static BufferEnum B1 = new("B1", 0, 1), B2 = new("B2", 1, 2), B11 = new("B11", 2, 11), B12 = new("B12", 3, 12);
+        public static BufferEnum B1 = new("B1", 1), B2 = new("B2", 2), B11 = new("B11", 11), B12 = new("B12", 12);
         readonly int v;
-        BufferEnum(string n, int o, int v) : base(n, o) => this.v = v;
+        BufferEnum(string n, int v) : base(n) => this.v = v;
         public int getValue() => v;
         public static BufferEnum[] values() => new[] { B1, B2, B11, B12 };
         public static BufferEnum valueOf(string s) => Of(values(), s);

@@ -29,6 +29,4 @@ public class Printer : Device
         using var f = new FileStream(string.IsNullOrEmpty(paper) ? "printer-paper.txt" : paper, FileMode.Append);
         f.Write(b);
     }
-
-    public class CheckPrinterThread { }
 }

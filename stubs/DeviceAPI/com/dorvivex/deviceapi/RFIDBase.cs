@@ -41,14 +41,12 @@ namespace com.dorvivex.deviceapi
         }
     }
 
-    // What java.lang.Enum gives the SDK's enums: name(), ordinal(), toString().
+    // What java.lang.Enum gives the SDK's enums: name(), toString().
     public abstract class HfEnum
     {
         readonly string n;
-        readonly int o;
-        protected HfEnum(string name, int ordinal) { n = name; o = ordinal; }
+        protected HfEnum(string name) { n = name; }
         public string name() => n;
-        public int ordinal() => o;
         public override string ToString() => n;
         internal static T Of<T>(T[] all, string name) where T : HfEnum =>
             Array.Find(all, e => e.n == name) ?? throw new ArgumentException("No enum constant " + name);

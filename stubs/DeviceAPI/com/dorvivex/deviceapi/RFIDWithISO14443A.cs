@@ -329,18 +329,18 @@ namespace com.dorvivex.deviceapi
 
         public sealed class KeyType : HfEnum
         {
-            public static KeyType TypeA = new("TypeA", 0), TypeB = new("TypeB", 1), TypeDes = new("TypeDes", 2);
-            KeyType(string n, int o) : base(n, o) { }
+            public static KeyType TypeA = new("TypeA"), TypeB = new("TypeB"), TypeDes = new("TypeDes");
+            KeyType(string n) : base(n) { }
             public static KeyType[] values() => new[] { TypeA, TypeB, TypeDes };
             public static KeyType valueOf(string name) => Of(values(), name);
         }
 
         public sealed class TagType : HfEnum
         {
-            public static TagType S50 = new("S50", 0), S70 = new("S70", 1), Ultra_light = new("Ultra_light", 2), Mifare_Mini = new("Mifare_Mini", 3),
-                Mifare_plus = new("Mifare_plus", 4), Mifare_plus_2k = new("Mifare_plus_2k", 5), Mifare_plus_4k = new("Mifare_plus_4k", 6),
-                Mifare_Pro = new("Mifare_Pro", 7), Mifare_ProX = new("Mifare_ProX", 8), Mifare_DESFire = new("Mifare_DESFire", 9), Unknow = new("Unknow", 10);
-            TagType(string n, int o) : base(n, o) { }
+            public static TagType S50 = new("S50"), S70 = new("S70"), Ultra_light = new("Ultra_light"), Mifare_Mini = new("Mifare_Mini"),
+                Mifare_plus = new("Mifare_plus"), Mifare_plus_2k = new("Mifare_plus_2k"), Mifare_plus_4k = new("Mifare_plus_4k"),
+                Mifare_Pro = new("Mifare_Pro"), Mifare_ProX = new("Mifare_ProX"), Mifare_DESFire = new("Mifare_DESFire"), Unknow = new("Unknow");
+            TagType(string n) : base(n) { }
             public static TagType[] values() =>
                 new[] { S50, S70, Ultra_light, Mifare_Mini, Mifare_plus, Mifare_plus_2k, Mifare_plus_4k, Mifare_Pro, Mifare_ProX, Mifare_DESFire, Unknow };
             public static TagType valueOf(string name) => Of(values(), name);
@@ -349,9 +349,9 @@ namespace com.dorvivex.deviceapi
         // Communication modes as DESFire codes them: plain, enciphered.
         public sealed class DESFireEncryptionTypekEnum : HfEnum
         {
-            public static DESFireEncryptionTypekEnum Transparent = new("Transparent", 0, 0x00), DES = new("DES", 1, 0x03), Unknown = new("Unknown", 2, -1);
+            public static DESFireEncryptionTypekEnum Transparent = new("Transparent", 0x00), DES = new("DES", 0x03), Unknown = new("Unknown", -1);
             readonly sbyte v;
-            DESFireEncryptionTypekEnum(string n, int o, int v) : base(n, o) { this.v = (sbyte)v; }
+            DESFireEncryptionTypekEnum(string n, int v) : base(n) { this.v = (sbyte)v; }
             public sbyte getValue() => v;
             public static DESFireEncryptionTypekEnum[] values() => new[] { Transparent, DES, Unknown };
             public static DESFireEncryptionTypekEnum valueOf(string name) => Of(values(), name);
@@ -360,11 +360,11 @@ namespace com.dorvivex.deviceapi
         // File types with DESFire's type codes.
         public sealed class DESFireFileTypekEnum : HfEnum
         {
-            public static DESFireFileTypekEnum StandardDataFile = new("StandardDataFile", 0, 0), BackupDataFile = new("BackupDataFile", 1, 1),
-                ValueFile = new("ValueFile", 2, 2), LinearRecordFile = new("LinearRecordFile", 3, 3), CyclicRecordFile = new("CyclicRecordFile", 4, 4),
-                Unknown = new("Unknown", 5, -1);
+            public static DESFireFileTypekEnum StandardDataFile = new("StandardDataFile", 0), BackupDataFile = new("BackupDataFile", 1),
+                ValueFile = new("ValueFile", 2), LinearRecordFile = new("LinearRecordFile", 3), CyclicRecordFile = new("CyclicRecordFile", 4),
+                Unknown = new("Unknown", -1);
             readonly sbyte v;
-            DESFireFileTypekEnum(string n, int o, int v) : base(n, o) { this.v = (sbyte)v; }
+            DESFireFileTypekEnum(string n, int v) : base(n) { this.v = (sbyte)v; }
             public sbyte getValue() => v;
             public static DESFireFileTypekEnum[] values() => new[] { StandardDataFile, BackupDataFile, ValueFile, LinearRecordFile, CyclicRecordFile, Unknown };
             public static DESFireFileTypekEnum valueOf(string name) => Of(values(), name);

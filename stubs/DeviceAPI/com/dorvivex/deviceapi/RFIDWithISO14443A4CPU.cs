@@ -7,7 +7,6 @@ namespace com.dorvivex.deviceapi
     public class RFIDWithISO14443A4CPU : RFIDBase
     {
         static RFIDWithISO14443A4CPU? instance;
-        public RFIDWithISO14443A4CPU() { }
         public static RFIDWithISO14443A4CPU getInstance() => instance ??= new RFIDWithISO14443A4CPU();
 
         // The CPU card's transparent EFs under the MF, kept for the life of the process (ids double as short file ids).

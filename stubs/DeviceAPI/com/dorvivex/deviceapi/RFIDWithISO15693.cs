@@ -49,9 +49,9 @@ namespace com.dorvivex.deviceapi
 
         public sealed class TagType : HfEnum
         {
-            public static TagType NUll_ = new("NUll_", 0, 0), ICODE2 = new("ICODE2", 1, 1), TI2048 = new("TI2048", 2, 2), STLRIS64K = new("STLRIS64K", 3, 3);
+            public static TagType NUll_ = new("NUll_", 0), ICODE2 = new("ICODE2", 1), TI2048 = new("TI2048", 2), STLRIS64K = new("STLRIS64K", 3);
             readonly int v;
-            TagType(string n, int o, int v) : base(n, o) { this.v = v; }
+            TagType(string n, int v) : base(n) { this.v = v; }
             public int getValue() => v;
             public static TagType[] values() => new[] { NUll_, ICODE2, TI2048, STLRIS64K };
             public static TagType valueOf(string name) => Of(values(), name);

@@ -95,7 +95,11 @@ public sealed class Resources : Java.Lang.Object
 		return arrays.TryGetValue(name, out var a) ? a : throw new NotFoundException($"array/{name} in {dir}/values");
 	}
 
-	public Drawable GetDrawable(int id) => new(File(id, "drawable", ".png"));
+	public Drawable GetDrawable(int id)
+	{
+		File(id, "drawable", ".png");
+		return new();
+	}
 
 	public class NotFoundException : Exception
 	{

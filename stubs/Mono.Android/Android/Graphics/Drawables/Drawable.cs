@@ -3,7 +3,5 @@ namespace Android.Graphics.Drawables;
 
 public class Drawable : Java.Lang.Object
 {
-	internal Drawable(string file) { File = file; }
-
-	internal string File { get; }
+	internal Drawable() { }
 }

@@ -9,6 +9,5 @@ namespace com.dorvivex.deviceapi.entity
         public string getId() => id;
         public string getType() => type;
         public string getData() => data;
-        public override string ToString() => "ID:" + id + " Type:" + type + " Data:" + data;
     }
 }
