@@ -20,7 +20,7 @@ public struct JValue
 	public JValue(IJavaObject? value) { l = value == null ? IntPtr.Zero : value.Handle; }
 
 	internal object? ToJava(string desc) => desc[0] switch {
-		'Z' => j != 0, 'B' => (sbyte) j, 'C' => (char) j, 'S' => (short) j, 'I' => (int) j, 'J' => j,
+		'B' => (sbyte) j, 'C' => (char) j, 'I' => (int) j, 'J' => j,
 		_ => Deref(l),
 	};
 }
