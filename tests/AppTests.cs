@@ -110,6 +110,14 @@ public class AppTests : IDisposable
         Assert.Equal("No card found", app.TextOf("textmsg"));
         app.Tap("btnWrite");
         Assert.Equal("No card found", app.TextOf("textmsg"));
+
+        // Paused, the app has no reader until the next resume's init.
+        app.Act(() => Card("S50"));
+        app.Pause();
+        app.Tap("btnRead");
+        Assert.Equal("No card found", app.TextOf("textmsg"));
+        app.Tap("btnWrite");
+        Assert.Equal("No card found", app.TextOf("textmsg"));
     }
 
     [Fact]
@@ -172,6 +180,11 @@ public class AppTests : IDisposable
         Assert.Equal("RATS failed", Lines("labmsgcpu")[1]);
 
         app.Act(() => Card("none"));
+        app.Tap("btninitcpu");
+        Assert.Equal("No card found", app.TextOf("labmsgcpu"));
+
+        app.Act(() => Card("CPU"));
+        app.Pause();
         app.Tap("btninitcpu");
         Assert.Equal("No card found", app.TextOf("labmsgcpu"));
     }

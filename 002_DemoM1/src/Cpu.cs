@@ -44,8 +44,8 @@ namespace DemoM1
 			btninit.Click += delegate {
 				this.labmsg.Text ="";
 				// The card is found through the shared reader, and then Rats is sent through the
-				// CPU reader.
-				var tag = PubClass.rfid.Request ();
+				// CPU reader. Until the shared reader is ready no card is found.
+				var tag = PubClass.rfid?.Request ();
 				string rast;
 				if (tag==null){
 					labmsg.Text =GetString(Resource.String.msgm1getcardno);
@@ -77,6 +77,13 @@ namespace DemoM1
 		protected override void OnPause ()
 		{
 			base.OnPause ();
+		}
+
+		protected override void OnDestroy ()
+		{
+			base.OnDestroy ();
+			// Set up once in OnCreate, so released once here.
+			mRFID4CPU.Free();
 		}
 
 	}

@@ -165,7 +165,7 @@ namespace DemoM1
 			else
 				keyType = RFIDWithISO14443A.KeyType.TypeB;
 			
-			tag= PubClass.rfid.Request();
+			tag= PubClass.rfid?.Request();
 			if (tag!=null){
 				strResult =tag.Id+"\r\n";
 				try{
@@ -184,7 +184,7 @@ namespace DemoM1
 		
 		/// <summary>
 		/// Uses the same Request-then-access order as Read. A false return and an exception are
-		/// reported differently.
+		/// both reported as a failed write.
 		/// </summary>
 		private string Write(string data)
 		{
@@ -199,7 +199,7 @@ namespace DemoM1
 			else
 				keyType = RFIDWithISO14443A.KeyType.TypeB;
 			
-			tag= PubClass.rfid.Request();
+			tag= PubClass.rfid?.Request();
 			if (tag!=null){
 				strResult =tag.Id+"\r\n";
 				try{
@@ -210,8 +210,7 @@ namespace DemoM1
 					}
 					return strResult+GetString(Resource.String.msgm1writefial);
 				}catch (Exception ex){
-					// Exceptions during a write show the read-error message.
-					return strResult+GetString(Resource.String.msgm1readexp);
+					return strResult+GetString(Resource.String.msgm1writefial);
 				}
 				
 			}else{

@@ -120,8 +120,10 @@ namespace DemoM1
 		protected override void OnPause ()
 		{
 			base.OnPause ();
-			// The reader is freed on every pause and set up again on the next resume.
+			// The reader is freed on every pause and set up again on the next resume; the tabs
+			// lose it until that init succeeds.
 			if (iso14443!=null) {
+				PubClass.rfid=null;
 				iso14443.Free();
 			}
 			

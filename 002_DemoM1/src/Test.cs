@@ -41,9 +41,9 @@ namespace DemoM1
 		private string Scan()
 		{
 			SimpleRFIDEntity tag=null;
-			// Throws if PubClass.rfid is null, which it is until the main activity's init has
-			// succeeded.
-			tag=  PubClass.rfid.Request ();
+			// Until the main activity's init has succeeded PubClass.rfid is null, and no card is
+			// found.
+			tag=  PubClass.rfid?.Request ();
 			if (tag != null) {
 				return "ID:" + tag.Id + " Type:" + tag.Type;
 			} else {

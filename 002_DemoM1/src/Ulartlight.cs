@@ -84,7 +84,7 @@ namespace DemoM1
 			
 			SimpleRFIDEntity tag=null;
 			string str="";
-			tag=PubClass.rfid.Request ();
+			tag=PubClass.rfid?.Request ();
 			if (tag != null) {
 				str=tag.Id +"\r\n";
 				try{
@@ -100,15 +100,15 @@ namespace DemoM1
 		}
 
 		/// <summary>
-		/// Returns success or failure text after the ID. A thrown exception is shown as the
-		/// read-error message.
+		/// Returns success or failure text after the ID. A thrown exception is shown as a failed
+		/// write.
 		/// </summary>
 		private string writeul(string data)
 		{
 			SimpleRFIDEntity tag=null;
 			string str="";
 			bool blret = false;
-			tag=PubClass.rfid.Request ();
+			tag=PubClass.rfid?.Request ();
 			if (tag != null) {
 				str=tag.Id +"\r\n";
 				try{
@@ -120,7 +120,7 @@ namespace DemoM1
 					}
 					return str+GetString (Resource.String.msgm1writefial);
 				} catch (Exception ex) {
-					return str+GetString(Resource.String.msgm1readexp);
+					return str+GetString(Resource.String.msgm1writefial);
 				}
 				
 			} else {

@@ -28,6 +28,7 @@ public class Activity : Context
 	protected virtual void OnResume() { }
 	protected virtual void OnPause() { }
 	protected virtual void OnStop() { }
+	protected virtual void OnDestroy() { }
 	public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
 	public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
 
