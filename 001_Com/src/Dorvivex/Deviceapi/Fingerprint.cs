@@ -1252,11 +1252,13 @@ namespace Com.Dorvivex.Deviceapi
                 // returned. An unknown name makes the Java valueOf throw, and that exception
                 // surfaces from this call.
                 IntPtr native_p0 = JNIEnv.NewString(p0);
-                // The static call returns a local reference to the enum constant, and the wrapper
-                // takes it over.
-                BufferEnum __ret = Java.Lang.Object.GetObject<BufferEnum>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, new JValue[] { new JValue(native_p0) }), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __ret;
+                try {
+                    // The static call returns a local reference to the enum constant, and the wrapper
+                    // takes it over.
+                    return Java.Lang.Object.GetObject<BufferEnum>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, new JValue[] { new JValue(native_p0) }), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static IntPtr id_values;

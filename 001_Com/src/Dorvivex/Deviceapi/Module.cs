@@ -306,18 +306,19 @@ public class Module : global::Java.Lang.Object {
 		// NewArray copies p0 into a fresh Java array. For a null p0 the handle is zero and Java
 		// receives null.
 		IntPtr native_p0 = JNIEnv.NewArray (p0);
-		bool __ret;
-		if (GetType () == ThresholdType)
-			__ret = JNIEnv.CallBooleanMethod  (Handle, id_send_arrayB, new JValue (native_p0));
-		else
-			__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "send", "([B)Z"), new JValue (native_p0));
-		// After the call, bytes Java wrote into the array are copied back into p0. The local
-		// reference is freed only when one was created, meaning p0 was not null.
-		if (p0 != null) {
-			JNIEnv.CopyArray (native_p0, p0);
-			JNIEnv.DeleteLocalRef (native_p0);
+		try {
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod  (Handle, id_send_arrayB, new JValue (native_p0));
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "send", "([B)Z"), new JValue (native_p0));
+		} finally {
+			// After the call, even one that throws, bytes Java wrote into the array are copied back
+			// into p0. The local reference is freed only when one was created, meaning p0 was not null.
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
-		return __ret;
 	}
 
 	static Delegate cb_uartSwitch_I;

@@ -481,12 +481,14 @@ namespace Com.Dorvivex.Deviceapi
 			{
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/dorvivex/deviceapi/RFIDWithISO15693$TagType;");
-				// The Java string argument is freed after the call returns. If valueOf throws for
-				// an unknown name, this DeleteLocalRef is skipped.
+				// The Java string argument is freed after the call, also when valueOf throws for
+				// an unknown name.
 				global::System.IntPtr native_p0 = JNIEnv.NewString (p0);
-				global::Com.Dorvivex.Deviceapi.RFIDWithISO15693.TagType __ret = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO15693.TagType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					return global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO15693.TagType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 			
 			static IntPtr id_values;
