@@ -100,7 +100,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_close;
         private static IntPtr id_close;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='disableAllCodeTypes' and count(parameter)=0]"
         [Android.Runtime.Register("disableAllCodeTypes", "()V", "GetDisableAllCodeTypesHandler")]
@@ -127,7 +126,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_disableAllCodeTypes;
         private static IntPtr id_disableAllCodeTypes;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='enableAllCodeTypes' and count(parameter)=0]"
         [Android.Runtime.Register("enableAllCodeTypes", "()V", "GetEnableAllCodeTypesHandler")]
@@ -154,7 +152,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_enableAllCodeTypes;
         private static IntPtr id_enableAllCodeTypes;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='getNumParameter' and count(parameter)=1 and parameter[1][@type='int']]"
         [Android.Runtime.Register("getNumParameter", "(I)I", "GetGetNumParameter_IHandler")]
@@ -181,7 +178,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_getNumParameter_I;
         private static IntPtr id_getNumParameter_I;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='getNumProperty' and count(parameter)=1 and parameter[1][@type='int']]"
         [Android.Runtime.Register("getNumProperty", "(I)I", "GetGetNumProperty_IHandler")]
@@ -208,7 +204,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_getNumProperty_I;
         private static IntPtr id_getNumProperty_I;
-#pragma warning restore 0169
         
         private static IntPtr id_getScannerIdFromCamera2_Landroid_content_Context_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='getScannerIdFromCamera2' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
@@ -261,7 +256,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_getStrParameter_I;
         private static IntPtr id_getStrParameter_I;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='getStrProperty' and count(parameter)=1 and parameter[1][@type='int']]"
         [Android.Runtime.Register("getStrProperty", "(I)Ljava/lang/String;", "GetGetStrProperty_IHandler")]
@@ -288,7 +282,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_getStrProperty_I;
         private static IntPtr id_getStrProperty_I;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='open' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
         [Android.Runtime.Register("open", "(Landroid/content/Context;)Z", "GetOpen_Landroid_content_Context_Handler")]
@@ -321,7 +314,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_open_Landroid_content_Context_;
         private static IntPtr id_open_Landroid_content_Context_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='scan' and count(parameter)=0]"
         [Android.Runtime.Register("scan", "()V", "GetScanHandler")]
@@ -348,7 +340,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_scan;
         private static IntPtr id_scan;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setDefaultParameters' and count(parameter)=0]"
         [Android.Runtime.Register("setDefaultParameters", "()V", "GetSetDefaultParametersHandler")]
@@ -375,7 +366,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setDefaultParameters;
         private static IntPtr id_setDefaultParameters;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setNoDisplayMode' and count(parameter)=0]"
         [Android.Runtime.Register("setNoDisplayMode", "()V", "GetSetNoDisplayModeHandler")]
@@ -402,7 +392,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setNoDisplayMode;
         private static IntPtr id_setNoDisplayMode;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setParameter' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
         [Android.Runtime.Register("setParameter", "(II)Z", "GetSetParameter_IIHandler")]
@@ -429,7 +418,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setParameter_II;
         private static IntPtr id_setParameter_II;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setParameter' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
         [Android.Runtime.Register("setParameter", "(ILjava/lang/String;)Z", "GetSetParameter_ILjava_lang_String_Handler")]
@@ -469,7 +457,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setParameter_ILjava_lang_String_;
         private static IntPtr id_setParameter_ILjava_lang_String_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setPreviewDisplay' and count(parameter)=1 and parameter[1][@type='android.view.SurfaceHolder']]"
         [Android.Runtime.Register("setPreviewDisplay", "(Landroid/view/SurfaceHolder;)V", "GetSetPreviewDisplay_Landroid_view_SurfaceHolder_Handler")]
@@ -497,7 +484,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setPreviewDisplay_Landroid_view_SurfaceHolder_;
         private static IntPtr id_setPreviewDisplay_Landroid_view_SurfaceHolder_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='setScanCallback' and count(parameter)=1 and parameter[1][@type='com.zebra.adc.decoder.Barcode2DWithSoft.ScanCallback']]"
         [Android.Runtime.Register("setScanCallback", "(Lcom/zebra/adc/decoder/Barcode2DWithSoft$ScanCallback;)V", "GetSetScanCallback_Lcom_zebra_adc_decoder_Barcode2DWithSoft_ScanCallback_Handler")]
@@ -525,7 +511,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_setScanCallback_Lcom_zebra_adc_decoder_Barcode2DWithSoft_ScanCallback_;
         private static IntPtr id_setScanCallback_Lcom_zebra_adc_decoder_Barcode2DWithSoft_ScanCallback_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='startPreview' and count(parameter)=0]"
         [Android.Runtime.Register("startPreview", "()V", "GetStartPreviewHandler")]
@@ -552,7 +537,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_startPreview;
         private static IntPtr id_startPreview;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='startViewFinder' and count(parameter)=1 and parameter[1][@type='com.zebra.adc.decoder.Barcode2DWithSoft.VideoCallback']]"
         [Android.Runtime.Register("startViewFinder", "(Lcom/zebra/adc/decoder/Barcode2DWithSoft$VideoCallback;)V", "GetStartViewFinder_Lcom_zebra_adc_decoder_Barcode2DWithSoft_VideoCallback_Handler")]
@@ -580,7 +564,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_startViewFinder_Lcom_zebra_adc_decoder_Barcode2DWithSoft_VideoCallback_;
         private static IntPtr id_startViewFinder_Lcom_zebra_adc_decoder_Barcode2DWithSoft_VideoCallback_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='stopPreview' and count(parameter)=0]"
         [Android.Runtime.Register("stopPreview", "()V", "GetStopPreviewHandler")]
@@ -607,7 +590,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_stopPreview;
         private static IntPtr id_stopPreview;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='stopScan' and count(parameter)=0]"
         [Android.Runtime.Register("stopScan", "()V", "GetStopScanHandler")]
@@ -634,7 +616,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_stopScan;
         private static IntPtr id_stopScan;
-#pragma warning restore 0169
         
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft']/method[@name='takePicture' and count(parameter)=1 and parameter[1][@type='com.zebra.adc.decoder.Barcode2DWithSoft.PictureCallback']]"
         [Android.Runtime.Register("takePicture", "(Lcom/zebra/adc/decoder/Barcode2DWithSoft$PictureCallback;)V", "GetTakePicture_Lcom_zebra_adc_decoder_Barcode2DWithSoft_PictureCallback_Handler")]
@@ -662,7 +643,6 @@ namespace Com.Zebra.Adc.Decoder
         }
         private static Delegate cb_takePicture_Lcom_zebra_adc_decoder_Barcode2DWithSoft_PictureCallback_;
         private static IntPtr id_takePicture_Lcom_zebra_adc_decoder_Barcode2DWithSoft_PictureCallback_;
-#pragma warning restore 0169
         
         // Metadata.xml XPath interface reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='Barcode2DWithSoft.PictureCallback']"
         [Register("com/zebra/adc/decoder/Barcode2DWithSoft$PictureCallback", "", "Com.Zebra.Adc.Decoder.Barcode2DWithSoft/IPictureCallbackInvoker")]
