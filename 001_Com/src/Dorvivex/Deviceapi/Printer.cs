@@ -53,18 +53,18 @@ public class Printer : global::Com.Dorvivex.Deviceapi.Device {
 	{
 		// A nonzero Handle means a Java object is already bound to this wrapper, so no second Java
 		// instance is created.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {
 			// For a managed subclass, the Java object is created from the subclass's own Java type
 			// using its ()V constructor. Otherwise the Java Printer type would be created and the
 			// subclass overrides would never be reached from Java.
-			if (((object) this).GetType () != typeof (Printer)) {
+			if (GetType () != typeof (Printer)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"),
+						JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -77,7 +77,7 @@ public class Printer : global::Com.Dorvivex.Deviceapi.Device {
 					JniHandleOwnership.TransferLocalRef);
 			// FinishCreateInstance runs the Java constructor on the object allocated by
 			// StartCreateInstance. The Handle must already be set by SetHandle.
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		} finally {
 		}
 	}
