@@ -97,7 +97,7 @@ namespace Com.Dorvivex.Deviceapi {
 		/// returned may be null if the Java method returns null.
 		/// </summary>
 		public static new global::Com.Dorvivex.Deviceapi.RFIDWithISO14443A? Instance {
-			// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='getInstance' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/dorvivex/deviceapi/RFIDWithISO14443A;", "GetGetInstanceHandler")]
 			get {
 				// The static method ID is looked up once and then cached in id_getInstance.
@@ -140,7 +140,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_AddApp_Ljava_lang_String_II;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddApp' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddApp' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_AddApp", "(Ljava/lang/String;II)Z", "GetDESFire_AddApp_Ljava_lang_String_IIHandler")]
 		public virtual unsafe bool DESFire_AddApp (string? p0, int p1, int p2)
 		{
@@ -194,7 +194,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_AddStdFile_IIarrayCI;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddStdFile' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddStdFile' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_AddStdFile", "(II[CI)Z", "GetDESFire_AddStdFile_IIarrayCIHandler")]
 		public virtual unsafe bool DESFire_AddStdFile (int p0, int p1, char[]? p2, int p3)
 		{
@@ -242,7 +242,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_AddValueFile_IIarrayCIII;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddValueFile' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_AddValueFile' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_AddValueFile", "(II[CIII)Z", "GetDESFire_AddValueFile_IIarrayCIIIHandler")]
 		public virtual unsafe bool DESFire_AddValueFile (int p0, int p1, char[]? p2, int p3, int p4, int p5)
 		{
@@ -286,7 +286,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_Auth_ILjava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_Auth' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_Auth' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("DESFire_Auth", "(ILjava/lang/String;)Z", "GetDESFire_Auth_ILjava_lang_String_Handler")]
 		public virtual unsafe bool DESFire_Auth (int p0, string? p1)
 		{
@@ -330,7 +330,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_ChangeFileSetting_IIarrayC;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeFileSetting' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeFileSetting' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='char[]']]"
 		[global::Android.Runtime.Register ("DESFire_ChangeFileSetting", "(II[C)Z", "GetDESFire_ChangeFileSetting_IIarrayCHandler")]
 		public virtual unsafe bool DESFire_ChangeFileSetting (int p0, int p1, char[]? p2)
 		{
@@ -373,7 +373,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_ChangeKey_ILjava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeKey' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeKey' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("DESFire_ChangeKey", "(ILjava/lang/String;)Z", "GetDESFire_ChangeKey_ILjava_lang_String_Handler")]
 		public virtual unsafe bool DESFire_ChangeKey (int p0, string? p1)
 		{
@@ -409,7 +409,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_ChangeKeySetting_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeKeySetting' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ChangeKeySetting' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_ChangeKeySetting", "(I)Z", "GetDESFire_ChangeKeySetting_IHandler")]
 		public virtual unsafe bool DESFire_ChangeKeySetting (int p0)
 		{
@@ -442,7 +442,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_CreditValueFile_II;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_CreditValueFile' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_CreditValueFile' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_CreditValueFile", "(II)Z", "GetDESFire_CreditValueFile_IIHandler")]
 		public virtual unsafe bool DESFire_CreditValueFile (int p0, int p1)
 		{
@@ -474,7 +474,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_DebitValueFile_II;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DebitValueFile' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DebitValueFile' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_DebitValueFile", "(II)Z", "GetDESFire_DebitValueFile_IIHandler")]
 		public virtual unsafe bool DESFire_DebitValueFile (int p0, int p1)
 		{
@@ -509,7 +509,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_DelApp_Ljava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DelApp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DelApp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("DESFire_DelApp", "(Ljava/lang/String;)Z", "GetDESFire_DelApp_Ljava_lang_String_Handler")]
 		public virtual unsafe bool DESFire_DelApp (string? p0)
 		{
@@ -544,7 +544,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_DelFile_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DelFile' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_DelFile' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_DelFile", "(I)Z", "GetDESFire_DelFile_IHandler")]
 		public virtual unsafe bool DESFire_DelFile (int p0)
 		{
@@ -574,7 +574,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_FormatCard;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_FormatCard' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_FormatCard' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_FormatCard", "()Z", "GetDESFire_FormatCardHandler")]
 		public virtual unsafe bool DESFire_FormatCard ()
 		{
@@ -607,7 +607,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetApps;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetApps' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetApps' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_GetApps", "()[Ljava/lang/String;", "GetDESFire_GetAppsHandler")]
 		public virtual unsafe string[] DESFire_GetApps ()
 		{
@@ -640,7 +640,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetFileIds;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFileIds' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFileIds' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_GetFileIds", "()[I", "GetDESFire_GetFileIdsHandler")]
 		public virtual unsafe int[] DESFire_GetFileIds ()
 		{
@@ -673,7 +673,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetFileSetting_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFileSetting' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFileSetting' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_GetFileSetting", "(I)[B", "GetDESFire_GetFileSetting_IHandler")]
 		public virtual unsafe byte[] DESFire_GetFileSetting (int p0)
 		{
@@ -708,7 +708,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetFiles;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFiles' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetFiles' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_GetFiles", "()Ljava/util/List;", "GetDESFire_GetFilesHandler")]
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Dorvivex.Deviceapi.Entity.DESFireFile>? DESFire_GetFiles ()
 		{
@@ -741,7 +741,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetKeySetting;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetKeySetting' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetKeySetting' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_GetKeySetting", "()[I", "GetDESFire_GetKeySettingHandler")]
 		public virtual unsafe int[] DESFire_GetKeySetting ()
 		{
@@ -774,7 +774,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_GetPiccInfo;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetPiccInfo' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_GetPiccInfo' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_GetPiccInfo", "()[Ljava/lang/String;", "GetDESFire_GetPiccInfoHandler")]
 		public virtual unsafe string[] DESFire_GetPiccInfo ()
 		{
@@ -805,7 +805,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_RatsAndPss;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_RatsAndPss' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_RatsAndPss' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("DESFire_RatsAndPss", "()Z", "GetDESFire_RatsAndPssHandler")]
 		public virtual unsafe bool DESFire_RatsAndPss ()
 		{
@@ -836,7 +836,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_ReadStdFile_III;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ReadStdFile' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ReadStdFile' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_ReadStdFile", "(III)[C", "GetDESFire_ReadStdFile_IIIHandler")]
 		public virtual unsafe char[] DESFire_ReadStdFile (int p0, int p1, int p2)
 		{
@@ -869,7 +869,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_ReadValueFile_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ReadValueFile' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_ReadValueFile' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_ReadValueFile", "(I)[I", "GetDESFire_ReadValueFile_IHandler")]
 		public virtual unsafe int[] DESFire_ReadValueFile (int p0)
 		{
@@ -904,7 +904,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_SelApp_Ljava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_SelApp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_SelApp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("DESFire_SelApp", "(Ljava/lang/String;)Z", "GetDESFire_SelApp_Ljava_lang_String_Handler")]
 		public virtual unsafe bool DESFire_SelApp (string? p0)
 		{
@@ -946,7 +946,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_WriteStdFile_IIIarrayC;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_WriteStdFile' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='char[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_WriteStdFile' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='char[]']]"
 		[global::Android.Runtime.Register ("DESFire_WriteStdFile", "(III[C)Z", "GetDESFire_WriteStdFile_IIIarrayCHandler")]
 		public virtual unsafe bool DESFire_WriteStdFile (int p0, int p1, int p2, char[]? p3)
 		{
@@ -990,7 +990,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_DESFire_selCpy_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_selCpy' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='DESFire_selCpy' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("DESFire_selCpy", "(I)V", "GetDESFire_selCpy_IHandler")]
 		public virtual unsafe void DESFire_selCpy (int p0)
 		{
@@ -1022,7 +1022,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_getIntegerSomeBit_II;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='getIntegerSomeBit' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='getIntegerSomeBit' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("getIntegerSomeBit", "(II)I", "GetGetIntegerSomeBit_IIHandler")]
 		public virtual unsafe int GetIntegerSomeBit (int p0, int p1)
 		{
@@ -1055,7 +1055,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_read_I;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='read' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='read' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("read", "(I)Lcom/dorvivex/deviceapi/entity/SimpleRFIDEntity;", "GetRead_IHandler")]
 		public virtual unsafe global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity? Read (int p0)
 		{
@@ -1098,7 +1098,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_read_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_KeyType_II;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='read' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.KeyType'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='read' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.KeyType'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[global::Android.Runtime.Register ("read", "(Ljava/lang/String;Lcom/dorvivex/deviceapi/RFIDWithISO14443A$KeyType;II)Lcom/dorvivex/deviceapi/entity/SimpleRFIDEntity;", "GetRead_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_KeyType_IIHandler")]
 		public virtual unsafe global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity? Read (string? p0, global::Com.Dorvivex.Deviceapi.RFIDWithISO14443A.KeyType? p1, int p2, int p3)
 		{
@@ -1142,7 +1142,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_readAllData_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_TagType_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='readAllData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.TagType']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='readAllData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.TagType']]"
 		[global::Android.Runtime.Register ("readAllData", "(Ljava/lang/String;Lcom/dorvivex/deviceapi/RFIDWithISO14443A$TagType;)Lcom/dorvivex/deviceapi/entity/SimpleRFIDEntity;", "GetReadAllData_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_TagType_Handler")]
 		public virtual unsafe global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity? ReadAllData (string? p0, global::Com.Dorvivex.Deviceapi.RFIDWithISO14443A.TagType? p1)
 		{
@@ -1181,7 +1181,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_request;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='request' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='request' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("request", "()Lcom/dorvivex/deviceapi/entity/SimpleRFIDEntity;", "GetRequestHandler")]
 		public virtual unsafe global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity? Request ()
 		{
@@ -1215,7 +1215,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_write_ILjava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='write' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='write' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("write", "(ILjava/lang/String;)Z", "GetWrite_ILjava_lang_String_Handler")]
 		public virtual unsafe bool Write (int p0, string? p1)
 		{
@@ -1255,7 +1255,7 @@ namespace Com.Dorvivex.Deviceapi {
 		}
 
 		static IntPtr id_write_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_KeyType_IILjava_lang_String_;
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='write' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.KeyType'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A']/method[@name='write' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvivex.deviceapi.RFIDWithISO14443A.KeyType'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("write", "(Ljava/lang/String;Lcom/dorvivex/deviceapi/RFIDWithISO14443A$KeyType;IILjava/lang/String;)Z", "GetWrite_Ljava_lang_String_Lcom_dorvivex_deviceapi_RFIDWithISO14443A_KeyType_IILjava_lang_String_Handler")]
 		public virtual unsafe bool Write (string? p0, global::Com.Dorvivex.Deviceapi.RFIDWithISO14443A.KeyType? p1, int p2, int p3, string? p4)
 		{

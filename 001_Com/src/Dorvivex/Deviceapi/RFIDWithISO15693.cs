@@ -84,7 +84,6 @@ namespace Com.Dorvivex.Deviceapi
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='inventory' and count(parameter)=0]"
 		static Delegate? cb_inventory;
 #pragma warning disable 0169
 		/// <summary>
@@ -129,7 +128,6 @@ namespace Com.Dorvivex.Deviceapi
 				return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ISO15693Entity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "inventory", "()Lcom/dorvivex/deviceapi/entity/ISO15693Entity;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='lockAFI' and count(parameter)=0]"
 		static Delegate? cb_lockAFI;
 #pragma warning disable 0169
 		static Delegate GetLockAFIHandler ()
@@ -160,7 +158,6 @@ namespace Com.Dorvivex.Deviceapi
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lockAFI", "()Z"));
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='lockDSFID' and count(parameter)=0]"
 		static Delegate? cb_lockDSFID;
 #pragma warning disable 0169
 		static Delegate GetLockDSFIDHandler ()
@@ -191,7 +188,6 @@ namespace Com.Dorvivex.Deviceapi
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lockDSFID", "()Z"));
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='read' and count(parameter)=1 and parameter[1][@type='int']]"
 		static Delegate? cb_read_I;
 #pragma warning disable 0169
 		static Delegate GetRead_IHandler ()
@@ -224,7 +220,6 @@ namespace Com.Dorvivex.Deviceapi
 				return global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.ISO15693Entity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "read", "(I)Lcom/dorvivex/deviceapi/entity/ISO15693Entity;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='write' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
 		static Delegate? cb_write_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetWrite_ILjava_lang_String_Handler ()
@@ -266,7 +261,6 @@ namespace Com.Dorvivex.Deviceapi
 			return __ret;
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='writeAFI' and count(parameter)=1 and parameter[1][@type='int']]"
 		static Delegate? cb_writeAFI_I;
 #pragma warning disable 0169
 		static Delegate GetWriteAFI_IHandler ()
@@ -299,7 +293,6 @@ namespace Com.Dorvivex.Deviceapi
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeAFI", "(I)Z"), new JValue (p0));
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/method[@name='writeDSFID' and count(parameter)=1 and parameter[1][@type='int']]"
 		static Delegate? cb_writeDSFID_I;
 #pragma warning disable 0169
 		static Delegate GetWriteDSFID_IHandler ()
@@ -330,7 +323,7 @@ namespace Com.Dorvivex.Deviceapi
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeDSFID", "(I)Z"), new JValue (p0));
 		}
 		
-		// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/class[@name='TagType']"
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO15693']/class[@name='TagType']"
 		[global::Android.Runtime.Register ("com/dorvivex/deviceapi/RFIDWithISO15693$TagType", DoNotGenerateAcw=true)]
 		public sealed class TagType : global::Java.Lang.Enum {
 			
