@@ -1372,14 +1372,14 @@ namespace Com.Dorvivex.Deviceapi {
 				}
 			}
 
-			/// <summary>
-			/// The enum wrappers are sealed, so this is only compared against GetType() and cannot
-			/// differ from it.
-			/// </summary>
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }
 			}
 
+			/// <summary>
+			/// The enum wrappers are sealed, so this is only compared against GetType() and cannot
+			/// differ from it.
+			/// </summary>
 			protected override global::System.Type ThresholdType {
 				get { return typeof (DESFireEncryptionTypekEnum); }
 			}
@@ -1407,11 +1407,11 @@ namespace Com.Dorvivex.Deviceapi {
 				}
 			}
 
+			static IntPtr id_valueOf_Ljava_lang_String_;
 			/// <summary>
 			/// Resolves a constant by its Java name. The name must match the Java field exactly,
 			/// such as "DES", not the C# property name.
 			/// </summary>
-			static IntPtr id_valueOf_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='RFIDWithISO14443A.DESFireEncryptionTypekEnum']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/dorvivex/deviceapi/RFIDWithISO14443A$DESFireEncryptionTypekEnum;", "")]
 			public static unsafe global::Com.Dorvivex.Deviceapi.RFIDWithISO14443A.DESFireEncryptionTypekEnum? ValueOf (string? p0)
